@@ -1,3 +1,5 @@
+namespace My16仕様書の図を描くため;
+
 internal partial class Module1 {
 
 	 /// <summary>

@@ -1,3 +1,5 @@
+namespace My16仕様書の図を描くため;
+
 internal partial class Module1
 {
     /// <summary>
@@ -7,7 +9,7 @@ internal partial class Module1
     internal static unsafe int iqp(CMemCh* c, sbyte* ot)
     {
         int num = 0;
-        // Values 0 and 1 produce the same 5-character label (6 bytes with the terminator).
+        // Values 0 and 1 produce 5-character labels (6 bytes with the terminator).
         if (c->frequencykirikae01 == 0)
         {
             *ot = 115;
@@ -25,7 +27,7 @@ internal partial class Module1
             ot[1] = 108;
             ot[2] = 111;
             ot[3] = 116;
-            ot[4] = 49;
+            ot[4] = 50;
             ot[5] = 0;
             num = -1;
         }

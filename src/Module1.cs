@@ -7,6 +7,7 @@ using System.Security;
 using System.Resources;
 using Microsoft.VisualC;
 using System.Runtime.CompilerServices;
+namespace My16仕様書の図を描くため;
 
 internal partial class Module1
 {
@@ -3207,7 +3208,7 @@ internal partial class Module1
     /// <summary>
     /// When memory runs out, this throws std::bad_alloc instead of returning null. A native
     /// exception crossing this P/Invoke boundary reaches managed code as an SEHException. Memory
-    /// from here goes back through OperatorDelete only, never through free.
+    /// from here goes back through delete only, never through free.
     /// </summary>
     [DllImport("MSVCR90.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "??2@YAPAXI@Z", SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
@@ -3220,7 +3221,7 @@ internal partial class Module1
     [DllImport("MSVCR90.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "??3@YAXPAX@Z", SetLastError = true)]
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern void OperatorDelete(void* p0);
+    public unsafe static extern void delete(void* p0);
 
     /// <summary>
     /// Only for memory from malloc or calloc of this same runtime. free(null) does nothing.
@@ -4028,5 +4029,5 @@ internal partial class Module1
     [DllImport("MSVCR90.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "strstr", SetLastError = true)]
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern sbyte* strstr(sbyte* p0, sbyte* p1);
+    public unsafe static extern sbyte* iyb(sbyte* p0, sbyte* p1);
 }

@@ -109,8 +109,25 @@ namespace My16仕様書の図を描くため
 			return result;
 		}
 
+		internal static unsafe string icv(SByte* _src, int _count)
+		{
+			// The size counts the terminator, which the managed string leaves out.
+			uint size = GetWideCharCount(_src, (uint)_count);
+			std.nt buffer;
+			InitWideCharBuffer(&buffer, (Char*)OperatorNew(size * 2U));
+			try
+			{
+				ConvertToWideChar(GetWideCharBuffer(&buffer), size, _src, (uint)_count);
+				return new string(GetWideCharBuffer(&buffer), 0, (int)(size - 1U));
+			}
+			finally
+			{
+				FreeWideCharBuffer(&buffer);
+			}
+		}
+
 		[STAThread]
-		internal static int main(string[] args)
+		internal static int Main(string[] args)
 		{
 			// Visual styles and text rendering must be set before the first form is created, which
 			// happens in Application.Run.
@@ -211,12 +228,12 @@ namespace My16仕様書の図を描くため
 
 		internal static unsafe void ResetCounterA()
 		{
-			amn = 0;
+			amn = null;
 		}
 
 		internal static unsafe void ResetCounterB()
 		{
-			afy = 0;
+			afy = null;
 		}
 
 		internal static void InitYes2()
