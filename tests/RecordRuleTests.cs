@@ -120,8 +120,7 @@ public unsafe class RecordRuleTests
         Assert.Equal(untouched, Bytes(label, 16));
 
         *((sbyte*)&ch + 20) = 0;
-        Assert.Equal(-1, Module1.GetCallSign(&ch, label));
-        Assert.Equal(Array.ConvertAll(Encoding.ASCII.GetBytes("JA1ZZZ/JA1ZZ\0"), b => (sbyte)b), Bytes(label, 13));
+        RecordTests.AssertLabel(Module1.GetCallSign(&ch, label), label, Array.ConvertAll(Encoding.ASCII.GetBytes("JA1ZZZ/JA1ZZ\0"), b => (sbyte)b));
     }
 
     [Fact]
@@ -154,8 +153,7 @@ public unsafe class RecordRuleTests
         {
             group.toutougakari = row[0];
             group.toutougakari_hou = row[1];
-            Assert.Equal(-1, Module1.isp(&group, label));
-            Assert.Equal(row.Skip(2), Bytes(label, row.Length - 2));
+            RecordTests.AssertLabel(Module1.isp(&group, label), label, row.Skip(2).ToArray());
         }
     }
 
