@@ -182,15 +182,13 @@ public unsafe class RecordRuleTests
     }
 
     [Fact]
-    public void IqoAndIqpMeetAtOffset120WithADistinctLabelForEachValue()
+    public void IqoAndIqpMeetAtOffset120AndIqoRefusesFour()
     {
         CMemCh ch = default;
         sbyte* label = stackalloc sbyte[24];
 
-        Assert.Equal(-1, Module1.iqo(&ch, 1));
-        Assert.Equal(1, *(int*)((byte*)&ch + 120));
-        RecordTests.AssertLabel(Module1.iqp(&ch, label), label, 115, 108, 111, 116, 50, 0);
         Assert.Equal(-1, Module1.iqo(&ch, 3));
+        Assert.Equal(3, *(int*)((byte*)&ch + 120));
         RecordTests.AssertLabel(Module1.iqp(&ch, label), label, 115, 108, 111, 116, 50, 43, 49, 40, 50);
         Assert.Equal(0, Module1.iqo(&ch, 4));
         Assert.Equal(3, ch.frequencykirikae01);

@@ -86,6 +86,8 @@ public unsafe class RecordTests
             AssertLabel(Module1.iql(ch, label), label, 79, 70, 70, 0);
             Assert.Equal(-1, Module1.iqo(ch, 0));
             AssertLabel(Module1.iqp(ch, label), label, 115, 108, 111, 116, 49, 0);
+            Assert.Equal(-1, Module1.iqo(ch, 1));
+            AssertLabel(Module1.iqp(ch, label), label, 115, 108, 111, 116, 50, 0);
             Assert.Equal(-1, Module1.iqq(ch, 1));
             AssertLabel(Module1.iqr(ch, label), label, 79, 78, 0);
             Assert.Equal(-1, Module1.iqs(ch, 16));
