@@ -44,7 +44,7 @@ namespace My16仕様書の図を描くため
 			int language = comboBox1.SelectedIndex;
 			fixed (CRX_common* common = &Module1.crx_common)
 			{
-				Module1.irw(common, language);
+				Module1.SetLanguage(common, language);
 			}
 			Module1.language_switch(language, this);
 		}

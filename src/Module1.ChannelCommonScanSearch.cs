@@ -369,47 +369,47 @@ internal partial class Module1
         return num;
     }
 
-    internal static void irg()
+    internal static void InitYes7()
     {
         Module1.dab = vc_attributes.YesNoMaybe.Yes;
     }
 
-    internal static void irh()
+    internal static void InitNo7()
     {
         Module1.czz = vc_attributes.YesNoMaybe.No;
     }
 
-    internal static void iri()
+    internal static void InitMaybe7()
     {
         Module1.czx = vc_attributes.YesNoMaybe.Maybe;
     }
 
-    internal static void irj()
+    internal static void InitNoAccess7()
     {
         Module1.czv = vc_attributes.AccessType.NoAccess;
     }
 
-    internal static void irk()
+    internal static void InitRead7()
     {
         Module1.czt = vc_attributes.AccessType.Read;
     }
 
-    internal static void irl()
+    internal static void InitWrite7()
     {
         Module1.czr = vc_attributes.AccessType.Write;
     }
 
-    internal static void irm()
+    internal static void InitReadWrite7()
     {
         Module1.czp = vc_attributes.AccessType.ReadWrite;
     }
 
     /// <summary>
     /// Zeroes all five fields and returns the same pointer so the call can be chained.
-    /// taiyokijunreceiver becomes 0, which is below the 1..255 range irp accepts. irp therefore
-    /// returns 0 until iro stores a valid value.
+    /// taiyokijunreceiver becomes 0, which is below the 1..255 range GetComPort accepts.
+    /// GetComPort therefore returns 0 until SetComPort stores a valid value.
     /// </summary>
-    internal static unsafe CRX_common* irn(CRX_common* c)
+    internal static unsafe CRX_common* InitRxCommon(CRX_common* c)
     {
         c->taiyokijunreceiver = 0;
         c->bank = 0;
@@ -422,7 +422,7 @@ internal partial class Module1
     /// <summary>
     /// Zero is rejected here: only 1..255 is accepted, unlike the other fields, which accept 0.
     /// </summary>
-    internal static unsafe int iro(CRX_common* c, int com)
+    internal static unsafe int SetComPort(CRX_common* c, int com)
     {
         int num = 0;
         if (1 <= com && com <= 255)
@@ -434,7 +434,7 @@ internal partial class Module1
         return num;
     }
 
-    internal static unsafe int irp(CRX_common* c, int* com)
+    internal static unsafe int GetComPort(CRX_common* c, int* com)
     {
         int num = 0;
         if (1 <= c->taiyokijunreceiver && c->taiyokijunreceiver <= 255)
@@ -449,7 +449,7 @@ internal partial class Module1
     /// <summary>
     /// Bank 0..39 inclusive, i.e. 40 banks.
     /// </summary>
-    internal static unsafe int irq(CRX_common* c, int bank)
+    internal static unsafe int SetBankNo(CRX_common* c, int bank)
     {
         int num = 0;
         if (0 <= bank && bank <= 39)
@@ -461,7 +461,7 @@ internal partial class Module1
         return num;
     }
 
-    internal static unsafe int irr(CRX_common* c, int* bank)
+    internal static unsafe int GetBankNo(CRX_common* c, int* bank)
     {
         int num = 0;
         if (0 <= c->bank && c->bank <= 39)
@@ -476,7 +476,7 @@ internal partial class Module1
     /// <summary>
     /// Channel 0..94 inclusive, i.e. 95 values per bank.
     /// </summary>
-    internal static unsafe int irs(CRX_common* c, int channelbangou)
+    internal static unsafe int SetChannelNo(CRX_common* c, int channelbangou)
     {
         int num = 0;
         if (0 <= channelbangou && channelbangou <= 94)
@@ -488,7 +488,7 @@ internal partial class Module1
         return num;
     }
 
-    internal static unsafe int irt(CRX_common* c, int* channelbangou)
+    internal static unsafe int GetChannelNo(CRX_common* c, int* channelbangou)
     {
         int num = 0;
         if (0 <= c->bangou && c->bangou <= 94)
@@ -503,7 +503,7 @@ internal partial class Module1
     /// <summary>
     /// Only 0 and 1 are stored. Any other value leaves receiver_hantei unchanged and returns 0.
     /// </summary>
-    internal static unsafe int iru(CRX_common* c, int receiver_hantei)
+    internal static unsafe int SetReceiverHantei(CRX_common* c, int receiver_hantei)
     {
         int num = 0;
         if (receiver_hantei == 0)
@@ -521,7 +521,7 @@ internal partial class Module1
         return num;
     }
 
-    internal static unsafe int irv(CRX_common* c, int* receiver_hantei)
+    internal static unsafe int GetReceiverHantei(CRX_common* c, int* receiver_hantei)
     {
         int num = 0;
         if (0 <= c->receiver_hantei && c->receiver_hantei <= 1)
@@ -536,7 +536,7 @@ internal partial class Module1
     /// <summary>
     /// The parameter is named language but the value goes into koubetsu. Only 0 and 1 are accepted.
     /// </summary>
-    internal static unsafe int irw(CRX_common* c, int language)
+    internal static unsafe int SetLanguage(CRX_common* c, int language)
     {
         int num = 0;
         if (language == 0)
@@ -554,7 +554,7 @@ internal partial class Module1
         return num;
     }
 
-    internal static unsafe int irx(CRX_common* c, int* language)
+    internal static unsafe int GetLanguage(CRX_common* c, int* language)
     {
         int num = 0;
         if (0 <= c->koubetsu && c->koubetsu <= 1)
@@ -566,37 +566,37 @@ internal partial class Module1
         return num;
     }
 
-    internal static void iry()
+    internal static void InitYes8()
     {
         Module1.daz = vc_attributes.YesNoMaybe.Yes;
     }
 
-    internal static void irz()
+    internal static void InitNo8()
     {
         Module1.dax = vc_attributes.YesNoMaybe.No;
     }
 
-    internal static void isa()
+    internal static void InitMaybe8()
     {
         Module1.dav = vc_attributes.YesNoMaybe.Maybe;
     }
 
-    internal static void isb()
+    internal static void InitNoAccess8()
     {
         Module1.dat = vc_attributes.AccessType.NoAccess;
     }
 
-    internal static void isc()
+    internal static void InitRead8()
     {
         Module1.dar = vc_attributes.AccessType.Read;
     }
 
-    internal static void isd()
+    internal static void InitWrite8()
     {
         Module1.dap = vc_attributes.AccessType.Write;
     }
 
-    internal static void ise()
+    internal static void InitReadWrite8()
     {
         Module1.dan = vc_attributes.AccessType.ReadWrite;
     }
@@ -832,37 +832,37 @@ internal partial class Module1
         return num;
     }
 
-    internal static void isv()
+    internal static void InitYes9()
     {
         Module1.dbn = vc_attributes.YesNoMaybe.Yes;
     }
 
-    internal static void isw()
+    internal static void InitNo9()
     {
         Module1.dbl = vc_attributes.YesNoMaybe.No;
     }
 
-    internal static void isx()
+    internal static void InitMaybe9()
     {
         Module1.dbj = vc_attributes.YesNoMaybe.Maybe;
     }
 
-    internal static void isy()
+    internal static void InitNoAccess9()
     {
         Module1.dbh = vc_attributes.AccessType.NoAccess;
     }
 
-    internal static void isz()
+    internal static void InitRead9()
     {
         Module1.dbf = vc_attributes.AccessType.Read;
     }
 
-    internal static void ita()
+    internal static void InitWrite9()
     {
         Module1.dbd = vc_attributes.AccessType.Write;
     }
 
-    internal static void itb()
+    internal static void InitReadWrite9()
     {
         Module1.dbb = vc_attributes.AccessType.ReadWrite;
     }
@@ -871,43 +871,43 @@ internal partial class Module1
     /// Each CScanGroup occupies 124 bytes in the array, so scangroup_no 2 starts at byte 248. The
     /// caller must keep scangroup_no within the array, since the result is just c plus the offset.
     /// </summary>
-    internal static unsafe CScanGroup* itd(CScanGroupArray* c, int scangroup_no)
+    internal static unsafe CScanGroup* GetScanGroupAt(CScanGroupArray* c, int scangroup_no)
     {
         CScanGroup* result = (CScanGroup*)((byte*)c + scangroup_no * 124);
         return result;
     }
 
-    internal static void ite()
+    internal static void InitYes10()
     {
         Module1.dcj = vc_attributes.YesNoMaybe.Yes;
     }
 
-    internal static void itf()
+    internal static void InitNo10()
     {
         Module1.dch = vc_attributes.YesNoMaybe.No;
     }
 
-    internal static void itg()
+    internal static void InitMaybe10()
     {
         Module1.dcf = vc_attributes.YesNoMaybe.Maybe;
     }
 
-    internal static void ith()
+    internal static void InitNoAccess10()
     {
         Module1.dcd = vc_attributes.AccessType.NoAccess;
     }
 
-    internal static void iti()
+    internal static void InitRead10()
     {
         Module1.dcb = vc_attributes.AccessType.Read;
     }
 
-    internal static void itj()
+    internal static void InitWrite10()
     {
         Module1.dbz = vc_attributes.AccessType.Write;
     }
 
-    internal static void itk()
+    internal static void InitReadWrite10()
     {
         Module1.dbx = vc_attributes.AccessType.ReadWrite;
     }

@@ -44,8 +44,8 @@ namespace My16仕様書の図を描くため
 
 		internal static unsafe sbyte* strstr(SByte* _Str, SByte* _SubStr)
 		{
-			// Returns whatever iyb returns for the two NUL-terminated strings.
-			sbyte* result = iyb(_Str, _SubStr);
+			// Returns whatever CrtStrstr returns for the two NUL-terminated strings.
+			sbyte* result = CrtStrstr(_Str, _SubStr);
 			return result;
 		}
 
@@ -104,12 +104,12 @@ namespace My16仕様書の図を描くため
 			else
 			{
 				// Only bytes up to the first NUL are converted.
-				result = icv(*_from_object, (int)strlen(*_from_object));
+				result = ConvertToManagedString(*_from_object, (int)strlen(*_from_object));
 			}
 			return result;
 		}
 
-		internal static unsafe string icv(SByte* _src, int _count)
+		internal static unsafe string ConvertToManagedString(SByte* _src, int _count)
 		{
 			// The size counts the terminator, which the managed string leaves out.
 			uint size = GetWideCharCount(_src, (uint)_count);

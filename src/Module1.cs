@@ -4029,5 +4029,5 @@ internal partial class Module1
     [DllImport("MSVCR90.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "strstr", SetLastError = true)]
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern sbyte* iyb(sbyte* p0, sbyte* p1);
+    public unsafe static extern sbyte* CrtStrstr(sbyte* p0, sbyte* p1);
 }

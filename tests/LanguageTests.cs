@@ -8,7 +8,7 @@ public unsafe class LanguageTests
         int language = -1;
         fixed (CRX_common* common = &Module1.crx_common)
         {
-            Assert.Equal(-1, Module1.irx(common, &language));
+            Assert.Equal(-1, Module1.GetLanguage(common, &language));
         }
         return language;
     }

@@ -114,25 +114,25 @@ public unsafe class RecordTests
         int port = -1, bank = -1, channel = -1, kind = -1, language = -1;
         fixed (CRX_common* common = &Module1.crx_common)
         {
-            Module1.irn(common);
-            Assert.Equal(0, Module1.irp(common, &port));
-            Assert.Equal(-1, Module1.iro(common, 255));
-            Assert.Equal(-1, Module1.irq(common, 39));
-            Assert.Equal(-1, Module1.irs(common, 94));
-            Assert.Equal(-1, Module1.iru(common, 1));
-            Assert.Equal(-1, Module1.irw(common, 1));
+            Module1.InitRxCommon(common);
+            Assert.Equal(0, Module1.GetComPort(common, &port));
+            Assert.Equal(-1, Module1.SetComPort(common, 255));
+            Assert.Equal(-1, Module1.SetBankNo(common, 39));
+            Assert.Equal(-1, Module1.SetChannelNo(common, 94));
+            Assert.Equal(-1, Module1.SetReceiverHantei(common, 1));
+            Assert.Equal(-1, Module1.SetLanguage(common, 1));
 
-            Assert.Equal(0, Module1.iro(common, 0));
-            Assert.Equal(0, Module1.irq(common, 40));
-            Assert.Equal(0, Module1.irs(common, 95));
-            Assert.Equal(0, Module1.iru(common, 2));
-            Assert.Equal(0, Module1.irw(common, -1));
+            Assert.Equal(0, Module1.SetComPort(common, 0));
+            Assert.Equal(0, Module1.SetBankNo(common, 40));
+            Assert.Equal(0, Module1.SetChannelNo(common, 95));
+            Assert.Equal(0, Module1.SetReceiverHantei(common, 2));
+            Assert.Equal(0, Module1.SetLanguage(common, -1));
 
-            Assert.Equal(-1, Module1.irp(common, &port));
-            Assert.Equal(-1, Module1.irr(common, &bank));
-            Assert.Equal(-1, Module1.irt(common, &channel));
-            Assert.Equal(-1, Module1.irv(common, &kind));
-            Assert.Equal(-1, Module1.irx(common, &language));
+            Assert.Equal(-1, Module1.GetComPort(common, &port));
+            Assert.Equal(-1, Module1.GetBankNo(common, &bank));
+            Assert.Equal(-1, Module1.GetChannelNo(common, &channel));
+            Assert.Equal(-1, Module1.GetReceiverHantei(common, &kind));
+            Assert.Equal(-1, Module1.GetLanguage(common, &language));
         }
         Assert.Equal(new[] { 255, 39, 94, 1, 1 }, new[] { port, bank, channel, kind, language });
     }
@@ -143,7 +143,7 @@ public unsafe class RecordTests
         sbyte* label = stackalloc sbyte[41];
         fixed (CScanGroupArray* groups = &Module1.can2)
         {
-            CScanGroup* group = Module1.itd(groups, 39);
+            CScanGroup* group = Module1.GetScanGroupAt(groups, 39);
             Assert.True((byte*)(group + 1) == (byte*)(groups + 1));
 
             Assert.Equal(-1, Module1.isi(group, 250));

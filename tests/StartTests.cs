@@ -43,7 +43,7 @@ public class StartTests
         Module1.InitYes1();
         Module1.InitReadWrite1();
         Module1.InitValue32A();
-        Module1.irg();
+        Module1.InitYes7();
         Module1.ResetCounterA();
 
         Assert.Equal(vc_attributes.YesNoMaybe.Yes, Module1.csw);
