@@ -873,8 +873,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe CScanGroup* GetScanGroupAt(CScanGroupArray* c, int scangroup_no)
     {
-        CScanGroup* result = (CScanGroup*)((byte*)c + scangroup_no * 124);
-        return result;
+        return (CScanGroup*)((byte*)c + scangroup_no * 124);
     }
 
     internal static void InitYes10()

@@ -541,8 +541,7 @@ internal partial class Module1 {
 			e=-1;
 		}
 		// e is only ever 0 or -1. It follows the module rule of -1 for success and 0 for failure.
-		int num = e;
-		return num;
+		return e;
 	 }
 	 /// <summary>
 	 /// Stores dc at offset 68 only when it is in 0 to 999 inclusive. For example, 1000 or -1
@@ -554,8 +553,7 @@ internal partial class Module1 {
 			*(int *)(((nint)c) + 	68)=dc;
 			e=-1;
 		}
-		int num = e;
-		return num;
+		return e;
 	 }
 	 /// <summary>
 	 /// Stores sc at offset 72 only when it is in 0 to 127 inclusive. Anything else is rejected
@@ -568,8 +566,7 @@ internal partial class Module1 {
 			e=-1;
 		}
 		
-		int num = e;
-		return num;
+		return e;
 	 }
 	 /// <summary>
 	 /// Stores ls at offset 76 only for 0 to 3. This is the same range that ipx can turn into a
@@ -581,8 +578,7 @@ internal partial class Module1 {
 			*(int *)(((nint)c) + 	76)=ls;
 			e=-1;
 		}
-		int num = e;
-		return num;
+		return e;
 	 }
 	 /// <summary>
 	 /// Writes the label for offset 76. The four accepted values 0 to 3 match the range ipw
@@ -625,8 +621,7 @@ internal partial class Module1 {
 			*((sbyte *)(((nint)ls) + 	4))=0;
 			e=-1;
 		}
-		int num = e;
-		return num;
+		return e;
 	 }
 	 /// <summary>
 	 /// Stores nr at offset 80 only for 0 to 3. The range matches the four cases ipz handles.
@@ -637,8 +632,7 @@ internal partial class Module1 {
 			*(int *)(((nint)c) + 	80)=nr;
 			e=-1;
 		}
-		int num = e;
-		return num;
+		return e;
 	 }
 	 /// <summary>
 	 /// Writes the label for offset 80, using the same four-way mapping and buffer size of 5 bytes
@@ -678,8 +672,7 @@ internal partial class Module1 {
 			*((sbyte *)(((nint)nr) + 	4))=0;
 			e=-1;
 		}
-		int num = e;
-		return num;
+		return e;
 	 }
 	 /// <summary>
 	 /// Stores nb at offset 84 only for 0 or 1. This is a two-state setting.
@@ -690,8 +683,7 @@ internal partial class Module1 {
 			*(int *)(((nint)c) + 	84)=nb;
 			e=-1;
 		}
-		int num = e;
-		return num;
+		return e;
 	 }
 	 /// <summary>
 	 /// Writes the label for offset 84. The longest label is three characters plus the terminator,
@@ -713,8 +705,7 @@ internal partial class Module1 {
 			*((sbyte *)(((nint)nb) + 	2))=0;
 			e=-1;
 		}
-		int num = e;
-		return num;
+		return e;
 	 }
 	 /// <summary>
 	 /// Reads a single byte at offset 88, not an int like the other settings. The byte is compared
@@ -757,8 +748,7 @@ internal partial class Module1 {
 			*((sbyte *)(((nint)ac) + 	3))=0;
 			e=-1;
 		}
-		int num = e;
-		return num;
+		return e;
 	 }
 	 /// <summary>
 	 /// Stores dr at offset 96 only for 0 to 32767. That upper bound is the largest value a signed
@@ -770,8 +760,7 @@ internal partial class Module1 {
 			*(int *)(((nint)c) + 	96)=dr;
 			e=-1;
 		}
-		int num = e;
-		return num;
+		return e;
 	 }
 	 /// <summary>
 	 /// Copies the stored value at offset 96 into dr instead of producing a label. The range is
@@ -784,8 +773,7 @@ internal partial class Module1 {
 			*dr=*(int *)(((nint)c) + 	96);
 			e=-1;
 		}
-		int num = e;
-		return num;
+		return e;
 	 }
 	 /// <summary>
 	 /// Stores nc1 at offset 100 only for 0 or 1.
@@ -796,8 +784,7 @@ internal partial class Module1 {
 			*(int *)(((nint)c) + 	100)=nc1;
 			e=-1;
 		}
-		int num = e;
-		return num;
+		return e;
 	 }
 	 /// <summary>
 	 /// Writes the two-state label for offset 100. Other values return 0 and leave nc1 unchanged.
@@ -819,8 +806,7 @@ internal partial class Module1 {
 			*((sbyte *)(((nint)nc1) + 	2))=0;
 			e=-1;
 		}
-		int num = e;
-		return num;
+		return e;
 	 }
 	 /// <summary>
 	 /// Stores nc2 at offset 104 only for 0 to 64 inclusive.
@@ -831,8 +817,7 @@ internal partial class Module1 {
 			*(int *)(((nint)c) + 	104)=nc2;
 			e=-1;
 		}
-		int num = e;
-		return num;
+		return e;
 	 }
 	 /// <summary>
 	 /// Copies the int at offset 104 into nc2 only when it is within 0 to 64. This is the same
@@ -844,8 +829,7 @@ internal partial class Module1 {
 			*nc2=*(int *)(((nint)c) + 	104);
 			e=-1;
 		}
-		int num = e;
-		return num;
+		return e;
 	 }
 	 /// <summary>
 	 /// Stores pc1 at offset 108 only for 0 or 1.
@@ -856,8 +840,7 @@ internal partial class Module1 {
 			*(int *)(((nint)c) + 	108)=pc1;
 			e=-1;
 		}
-		int num = e;
-		return num;
+		return e;
 	 }
 	 /// <summary>
 	 /// Writes the two-state label for offset 108, with the same buffer needs and failure behaviour
@@ -879,8 +862,7 @@ internal partial class Module1 {
 			*((sbyte *)(((nint)pc1) + 	2))=0;
 			e=-1;
 		}
-		int num = e;
-		return num;
+		return e;
 	 }
 	 /// <summary>
 	 /// Stores ot at offset 120 only for 0 to 3. An out-of-range value keeps the previous setting
@@ -892,7 +874,6 @@ internal partial class Module1 {
 			*(int *)(((nint)c) + 	120)=ot;
 			e=-1;
 		}
-		int num = e;
-		return num;
+		return e;
 	 }
 }

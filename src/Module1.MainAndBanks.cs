@@ -45,8 +45,7 @@ namespace My16仕様書の図を描くため
 		internal static unsafe sbyte* strstr(SByte* _Str, SByte* _SubStr)
 		{
 			// Returns whatever CrtStrstr returns for the two NUL-terminated strings.
-			sbyte* result = CrtStrstr(_Str, _SubStr);
-			return result;
+			return CrtStrstr(_Str, _SubStr);
 		}
 
 		internal static void InitValue32A()
@@ -90,7 +89,7 @@ namespace My16仕様書の図を描くため
 			{
 				throw new ArgumentException("Conversion from MultiByte to WideChar failed.  Please check the content of the string and/or locale settings.");
 			}
-			*(short*)(_dest + (ulong)(num * 2U) / 2uL) = 0;
+			_dest[num] = '\0';
 		}
 
 		internal static unsafe string ConvertToManagedString(SByte** _from_object)
@@ -145,9 +144,9 @@ namespace My16仕様書の図を描くため
 			ERS_Open(portP, 115200);
 			// The send length comes from strlen, so bufP must be NUL-terminated, and the
 			// terminator itself is not sent.
-			ERS_Send(portP, (void*)bufP, (int)strlen(bufP));
+			ERS_Send(portP, bufP, (int)strlen(bufP));
 			// bufPr must hold at least rxlen bytes.
-			ERS_Recv(portP, (void*)bufPr, rxlen);
+			ERS_Recv(portP, bufPr, rxlen);
 			// CloseAll closes every port, not only portP.
 			ERS_CloseAll();
 		}
@@ -156,21 +155,19 @@ namespace My16仕様書の図を描くため
 		{
 			ERS_Config(portP, 1114112U);
 			ERS_Open(portP, 115200);
-			ERS_Send(portP, (void*)bufP, (int)strlen(bufP));
-			ERS_Recv(portP, (void*)bufPr, rxlen);
+			ERS_Send(portP, bufP, (int)strlen(bufP));
+			ERS_Recv(portP, bufPr, rxlen);
 			ERS_CloseAll();
 		}
 
 		internal static void language_switch(int language2, Form1 frmm)
 		{
-			Form1 form = null;
-			form = frmm;
 			// Only language 1 changes the labels. Any other value leaves the current text as it
 			// is.
 			if (language2 == 1)
 			{
-				form.label10.Text = "受信機";
-				form.label11.Text = "COM自動選択";
+				frmm.label10.Text = "受信機";
+				frmm.label11.Text = "COM自動選択";
 			}
 		}
 
@@ -192,8 +189,7 @@ namespace My16仕様書の図を描くため
 
 		internal static unsafe Char* GetWideCharBuffer(std.nt* _this)
 		{
-			Char* result = *(char**)_this;
-			return result;
+			return *(char**)_this;
 		}
 
 		internal static unsafe std.nu* InitCharBuffer(std.nu* _this, SByte* _Ptr)
@@ -213,8 +209,7 @@ namespace My16仕様書の図を描くため
 
 		internal static unsafe SByte* GetCharBuffer(std.nu* _this)
 		{
-			SByte* result = *(sbyte**)_this;
-			return result;
+			return *(sbyte**)_this;
 		}
 
 		internal static unsafe SByte* ReleaseCharBuffer(std.nu* _this)
@@ -366,8 +361,7 @@ namespace My16仕様書の図を描くため
 				*(int*)_this = (int)Bank;
 				result = -1;
 			}
-			int result2 = result;
-			return result2;
+			return result;
 		}
 
 		internal static unsafe int GetBank(CMemBank* _this, uint* Bank)
@@ -380,8 +374,7 @@ namespace My16仕様書の図を描くため
 				*(int*)Bank = *(int*)_this;
 				result = -1;
 			}
-			int result2 = result;
-			return result2;
+			return result;
 		}
 
 		internal static unsafe CMemCh* GetCh(CMemBank* _this, uint ch_no)
@@ -442,8 +435,7 @@ namespace My16仕様書の図を描くため
 			// Banks are 16728 bytes apart, which is 8 + 95 * 176, so one bank has room for 95
 			// channels. Bankbangou is not range-checked here, and a negative value moves backwards
 			// from _this.
-			CMemBank* result = (CMemBank*)((byte*)_this + Bankbangou * 16728);
-			return result;
+			return (CMemBank*)((byte*)_this + Bankbangou * 16728);
 		}
 
 		internal static void InitYes6()
@@ -491,8 +483,7 @@ namespace My16仕様書の図を描くため
 				*(long*)_this = (long)Freq;
 				result = -1;
 			}
-			int result2 = result;
-			return result2;
+			return result;
 		}
 
 		internal static unsafe int GetFreq(CMemCh* _this, ulong* Freq)
@@ -505,21 +496,19 @@ namespace My16仕様書の図を描くため
 				*(long*)Freq = *(long*)_this;
 				result = -1;
 			}
-			int result2 = result;
-			return result2;
+			return result;
 		}
 
 		internal static unsafe int GetCallSign(CMemCh* _this, SByte* CallSignHNDL)
 		{
 			int result = 0;
-			int num;
 			// The call sign is a NUL-terminated string at offset 8, in front of the mode field at
 			// offset 24.
-			int num2 = (int)strlen((sbyte*)((byte*)_this + 8U));
+			int length = (int)strlen((sbyte*)((byte*)_this + 8U));
 			// A call sign longer than 12 characters returns 0 and writes nothing. Otherwise all 12
 			// bytes are copied, including any past a shorter string's terminator, plus a final
 			// NUL. The destination therefore needs at least 13 bytes.
-			if (num2 <= 12)
+			if (length <= 12)
 			{
 				*CallSignHNDL = *(sbyte*)((byte*)_this + 8UL);
 				*(sbyte*)((byte*)CallSignHNDL + 1UL) = *(sbyte*)((byte*)_this + 9UL);
@@ -536,8 +525,7 @@ namespace My16仕様書の図を描くため
 				*(sbyte*)((byte*)CallSignHNDL + 12UL) = 0;
 				result = -1;
 			}
-			num = result;
-			return num;
+			return result;
 		}
 
 		internal static unsafe int SetOpeMode(CMemCh* _this, int OpeMode)
@@ -550,8 +538,7 @@ namespace My16仕様書の図を描くため
 				*(int*)((byte*)_this + 24UL) = OpeMode;
 				result = -1;
 			}
-			int result2 = result;
-			return result2;
+			return result;
 		}
 
 		internal static unsafe int GetOpeMode(CMemCh* _this, int* OpeMode)
@@ -562,8 +549,7 @@ namespace My16仕様書の図を描くため
 				*(int*)OpeMode = *(int*)((byte*)_this + 24UL);
 				result = -1;
 			}
-			int result2 = result;
-			return result2;
+			return result;
 		}
 
 		internal static unsafe int GetOpeModeName(CMemCh* _this, SByte* OpeModeHNDL)
@@ -841,8 +827,7 @@ namespace My16仕様書の図を描くため
 				*(sbyte*)((byte*)OpeModeHNDL + 10UL) = 0;
 				result = -1;
 			}
-			int result2 = result;
-			return result2;
+			return result;
 		}
 
 		internal static unsafe int SetAntState(CMemCh* _this, int AntState)
@@ -854,8 +839,7 @@ namespace My16仕様書の図を描くため
 				*(int*)((byte*)_this + 28UL) = AntState;
 				result = -1;
 			}
-			int result2 = result;
-			return result2;
+			return result;
 		}
 
 		internal static unsafe int GetAntStateName(CMemCh* _this, SByte* AntStateHNDL)
@@ -878,8 +862,7 @@ namespace My16仕様書の図を描くため
 				*(sbyte*)((byte*)AntStateHNDL + 2UL) = 0;
 				result = -1;
 			}
-			int result2 = result;
-			return result2;
+			return result;
 		}
 
 		internal static unsafe int SetMemoryProhibition(CMemCh* _this, int Memory_prohibition)
@@ -892,8 +875,7 @@ namespace My16仕様書の図を描くため
 				*(int*)((byte*)_this + 32UL) = Memory_prohibition;
 				result = -1;
 			}
-			int result2 = result;
-			return result2;
+			return result;
 		}
 
 		internal static unsafe int GetMemoryProhibitionName(CMemCh* _this, SByte* Memory_prohibitionHNDL)
@@ -914,8 +896,7 @@ namespace My16仕様書の図を描くため
 				*(sbyte*)((byte*)Memory_prohibitionHNDL + 2UL) = 0;
 				result = -1;
 			}
-			int result2 = result;
-			return result2;
+			return result;
 		}
 
 		internal static unsafe int GetAutoTemp(CMemCh* _this, SByte* AutoTemp)
@@ -972,8 +953,7 @@ namespace My16仕様書の図を描くため
 				*(sbyte*)((byte*)AutoTemp + 5UL) = 0;
 				result = -1;
 			}
-			int result2 = result;
-			return result2;
+			return result;
 		}
 
 		internal static unsafe int SetSattenemu(CMemCh* _this, int Sattenemu)
@@ -986,8 +966,7 @@ namespace My16仕様書の図を描くため
 				*(int*)((byte*)_this + 44UL) = Sattenemu;
 				result = -1;
 			}
-			int result2 = result;
-			return result2;
+			return result;
 		}
 
 		internal static unsafe int GetSattenemuName(CMemCh* _this, SByte* SattenemuHNDL)
@@ -1025,8 +1004,7 @@ namespace My16仕様書の図を描くため
 				*(sbyte*)((byte*)SattenemuHNDL + 1UL) = 0;
 				result = -1;
 			}
-			int result2 = result;
-			return result2;
+			return result;
 		}
 
 		internal static unsafe int SetAttSof(CMemCh* _this, int AttSof)
@@ -1039,8 +1017,7 @@ namespace My16仕様書の図を描くため
 				*(int*)((byte*)_this + 48UL) = AttSof;
 				result = -1;
 			}
-			int result2 = result;
-			return result2;
+			return result;
 		}
 
 		internal static unsafe int GetAttSof(CMemCh* _this, int* AttSof)
@@ -1051,8 +1028,7 @@ namespace My16仕様書の図を描くため
 				*(int*)AttSof = *(int*)((byte*)_this + 48UL);
 				result = -1;
 			}
-			int result2 = result;
-			return result2;
+			return result;
 		}
 
 		internal static unsafe int SetHamonicS(CMemCh* _this, int HamonicS)
@@ -1065,8 +1041,7 @@ namespace My16仕様書の図を描くため
 				*(int*)((byte*)_this + 52UL) = HamonicS;
 				result = -1;
 			}
-			int result2 = result;
-			return result2;
+			return result;
 		}
 
 		internal static unsafe int GetHamonicS(CMemCh* _this, int* HamonicS)
@@ -1077,8 +1052,7 @@ namespace My16仕様書の図を描くため
 				*(int*)HamonicS = *(int*)((byte*)_this + 52UL);
 				result = -1;
 			}
-			int result2 = result;
-			return result2;
+			return result;
 		}
 
 		internal static unsafe int SetBandWidth(CMemCh* _this, int BandWidth)
@@ -1091,8 +1065,7 @@ namespace My16仕様書の図を描くため
 				*(int*)((byte*)_this + 56UL) = BandWidth;
 				result = -1;
 			}
-			int result2 = result;
-			return result2;
+			return result;
 		}
 
 		internal static unsafe int GetBandWidthName(CMemCh* _this, SByte* BandWidthHNDL)
@@ -1169,8 +1142,7 @@ namespace My16仕様書の図を描くため
 				*(sbyte*)((byte*)BandWidthHNDL + 4UL) = 0;
 				result = -1;
 			}
-			int result2 = result;
-			return result2;
+			return result;
 		}
 
 		internal static unsafe int SetComprLv(CMemCh* _this, int ComprLv)
@@ -1183,8 +1155,7 @@ namespace My16仕様書の図を描くため
 				*(int*)((byte*)_this + 60UL) = ComprLv;
 				result = -1;
 			}
-			int result2 = result;
-			return result2;
+			return result;
 		}
 	}
 }
