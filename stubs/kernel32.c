@@ -1,7 +1,7 @@
 /*
- * Stand-in for KERNEL32's MultiByteToWideChar, the one Win32 function that the program's jobs
- * call, for Mono on Linux: Program.exe.config maps KERNEL32.dll to this library. Code page 3,
- * the thread's ANSI code page, is taken as UTF-8 here; other code pages fail with 0.
+ * Stand-in for KERNEL32's MultiByteToWideChar, the one Win32 function that the program's string
+ * helpers call, for Mono on Linux: Program.exe.config maps KERNEL32.dll to this library. Code
+ * page 3, the thread's ANSI code page, is taken as UTF-8 here; other code pages fail with 0.
  */
 #include <stdint.h>
 #include <string.h>

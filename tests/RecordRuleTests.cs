@@ -5,7 +5,8 @@ using System.Text;
 using My16仕様書の図を描くため;
 using Xunit;
 
-// The rules that the record jobs rest on. Labels are compared as byte values.
+// The rules that the record setters, getters and label writers rest on. Labels are compared as
+// byte values.
 public unsafe class RecordRuleTests
 {
     private static sbyte[] Untouched(sbyte* buffer, int length)

@@ -4,8 +4,8 @@ using System.Text;
 using My16仕様書の図を描くため;
 using Xunit;
 
-// Jobs 4 to 7: the setters, getters and label writers over the program's records, through the
-// statics that the program holds. Labels are compared as byte values.
+// The setters, getters and label writers over the program's records, through the statics that
+// the program holds. Labels are compared as byte values.
 public unsafe class RecordTests
 {
     internal static void AssertLabel(int result, sbyte* label, params sbyte[] expected)
