@@ -160,14 +160,14 @@ namespace My16仕様書の図を描くため
 			ERS_CloseAll();
 		}
 
-		internal static void language_switch(int language2, Form1 frmm)
+		internal static void language_switch(int language, Form1 form)
 		{
 			// Only language 1 changes the labels. Any other value leaves the current text as it
 			// is.
-			if (language2 == 1)
+			if (language == 1)
 			{
-				frmm.label10.Text = "受信機";
-				frmm.label11.Text = "COM自動選択";
+				form.label10.Text = "受信機";
+				form.label11.Text = "COM自動選択";
 			}
 		}
 
@@ -271,7 +271,7 @@ namespace My16仕様書の図を描くため
 			cut = 32;
 		}
 
-		internal static void Edit_details_Hanihantei(Form2 frmm)
+		internal static void Edit_details_Hanihantei(Form2 form)
 		{
 		}
 
